@@ -1,0 +1,51 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Web.Mvc;
+using Online_Car_Shopping.Models;
+namespace Online_Car_Shopping.Controllers
+{
+    public class HomeController : Controller
+    {
+        Database1Entities1 ds = new Database1Entities1();
+        public ActionResult Index()
+        {
+            return View();
+        }
+        public ActionResult Register()
+        {
+            return View();
+        }
+        public ActionResult msg()
+        {
+            return View();
+        }
+        public ActionResult UserLogin()
+        {
+            string thistype = Request["Name"];
+            string thispass = Request["pwd"];
+            Models.User d = new User();
+            string type = "";
+            try
+            {
+
+                  type = ds.Users.Where(u => u.Email == thistype && u.Password == thispass).Select(u => "User").First();
+            }
+            catch(System.InvalidOperationException e) { }
+
+            if (type == "User")
+            {
+                return RedirectToAction("Index", "Home");
+            }
+            else
+            {
+                ViewBag.Msg = "User Name or Password is incorrect";
+                return RedirectToAction("msg");
+
+            }
+
+
+
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Web;
+using System.Web.Mvc;
+
+using Online_Car_Shopping.Models;
+
+
+namespace Online_Car_Shopping.Controllers
+{
+    public class RegisterController : Controller
+    {
+        private IUserRepository repo;
+        private Database1Entities1 db = new Database1Entities1();
+        public RegisterController(IUserRepository user)
+        {
+            repo = user;
+        }
+        [HttpPost]
+        public ActionResult Register(User u)
+        {
+            repo.Save(u);
+            return View();
+        }
+        public ActionResult Register()
+        {
+            return View();
+        }
+    }
+}
