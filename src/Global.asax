@@ -1,0 +1,1 @@
+<%@ Application Inherits="Online_Car_Shopping.MvcApplication" Language="C#" %>
