@@ -39,7 +39,7 @@ namespace Online_Car_Shopping.Controllers
             }
             else
             {
-                ViewBag.Msg = "User Name or Password is incorrect";
+                TempData["Msg"] = "User Name or Password is incorrect";
                 return RedirectToAction("msg");
 
             }
