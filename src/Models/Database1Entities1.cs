@@ -5,9 +5,15 @@ namespace Online_Car_Shopping.Models
 {
     public class Database1Entities1 : DbContext
     {
+        private static bool created;
+
         public Database1Entities1()
         {
-            Database.EnsureCreated();
+            if (!created)
+            {
+                Database.EnsureCreated();
+                created = true;
+            }
         }
 
         public DbSet<User> Users { get; set; }
