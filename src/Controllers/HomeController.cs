@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using System.Web;
+using System.Web.Helpers;
+using System.Web.Security;
 using System.Web.Mvc;
 using Online_Car_Shopping.Models;
 namespace Online_Car_Shopping.Controllers
@@ -29,12 +31,13 @@ namespace Online_Car_Shopping.Controllers
             try
             {
 
-                  type = ds.Users.Where(u => u.Email == thistype && u.Password == thispass).Select(u => "User").First();
+                  type = ds.Users.Where(u => u.Email == thistype).AsEnumerable().Where(u => Crypto.VerifyHashedPassword(u.Password, thispass ?? "")).Select(u => "User").First();
             }
             catch(System.InvalidOperationException e) { }
 
             if (type == "User")
             {
+                FormsAuthentication.SetAuthCookie(thistype, false);
                 return RedirectToAction("Index", "Home");
             }
             else

@@ -15,9 +15,12 @@ namespace Online_Car_Shopping.Controllers
             repo = user;
         }
         [HttpPost]
-        public ActionResult Register(User u)
+        public ActionResult Register([Bind(Exclude = "Id")] User u)
         {
-            repo.Save(u);
+            if (ModelState.IsValid)
+            {
+                repo.Save(u);
+            }
             return View();
         }
         public ActionResult Register()

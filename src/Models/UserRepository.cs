@@ -1,4 +1,5 @@
 using System.Data.SqlClient;
+using System.Web.Helpers;
 
 namespace Online_Car_Shopping.Models
 {    public interface IUserRepository
@@ -11,6 +12,7 @@ namespace Online_Car_Shopping.Models
         {
             using (Database1Entities1 db = new Database1Entities1())
             {
+                u.Password = Crypto.HashPassword(u.Password);
                 db.Users.Add(u);
                 db.SaveChanges();
             }
