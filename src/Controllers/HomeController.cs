@@ -26,14 +26,13 @@ namespace Online_Car_Shopping.Controllers
         {
             string thistype = Request["Name"];
             string thispass = Request["pwd"];
-            Models.User d = new User();
             string type = "";
             try
             {
 
                   type = ds.Users.Where(u => u.Email == thistype).AsEnumerable().Where(u => Crypto.VerifyHashedPassword(u.Password, thispass ?? "")).Select(u => "User").First();
             }
-            catch(System.InvalidOperationException e) { }
+            catch(System.InvalidOperationException) { }
 
             if (type == "User")
             {
