@@ -9,7 +9,7 @@ namespace Online_Car_Shopping.Controllers
 {
     public class HomeController : Controller
     {
-        Database1Entities1 ds = new Database1Entities1();
+        Database1Entities1 db = new Database1Entities1();
         public ActionResult Index()
         {
             return View();
@@ -24,19 +24,19 @@ namespace Online_Car_Shopping.Controllers
         }
         public ActionResult UserLogin()
         {
-            string thistype = Request["Name"];
-            string thispass = Request["pwd"];
+            string email = Request["Name"];
+            string password = Request["pwd"];
             string type = "";
             try
             {
 
-                  type = ds.Users.Where(u => u.Email == thistype).AsEnumerable().Where(u => Crypto.VerifyHashedPassword(u.Password, thispass ?? "")).Select(u => "User").First();
+                  type = db.Users.Where(u => u.Email == email).AsEnumerable().Where(u => Crypto.VerifyHashedPassword(u.Password, password ?? "")).Select(u => "User").First();
             }
             catch(System.InvalidOperationException) { }
 
             if (type == "User")
             {
-                FormsAuthentication.SetAuthCookie(thistype, false);
+                FormsAuthentication.SetAuthCookie(email, false);
                 return RedirectToAction("Index", "Home");
             }
             else

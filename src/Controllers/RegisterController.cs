@@ -10,9 +10,9 @@ namespace Online_Car_Shopping.Controllers
     {
         private IUserRepository repo;
         private Database1Entities1 db = new Database1Entities1();
-        public RegisterController(IUserRepository user)
+        public RegisterController(IUserRepository userRepository)
         {
-            repo = user;
+            repo = userRepository;
         }
         [HttpPost]
         public ActionResult Register([Bind(Exclude = "Id")] User u)
